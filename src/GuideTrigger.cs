@@ -1,3 +1,28 @@
+/// <summary>
+/// Decides when its guide starts: CheckTrigger sets Triggered, and a trigger that fires is handed to
+/// GuideManager, which starts its guide unless another one is running; once started, it stops
+/// listening.
+/// </summary>
+public abstract class GuideTrigger
+{
+    public bool Triggered;
+
+    protected abstract void CheckTrigger();
+
+    public void CheckCanOperation()
+    {
+        CheckTrigger();
+        if (this.Triggered && GuideManager.Instance.StartGuide(this))
+        {
+            ClearNotification();
+        }
+    }
+
+    protected virtual void ClearNotification()
+    {
+    }
+}
+
 public class ChinaUserGuideTrigger : GuideTrigger
 {
     protected override void CheckTrigger()

@@ -29,7 +29,7 @@ public class ShareWindow : PopupWindow<ShareUI.ShareMainNode>
         // a first-day player sees 1.
         float day = (NTPManger.Instance.time - DataHandler<UserBaseDataHandler>.Instance.GameBaseUserData.registerDate) / 86400f;
         day = UnityEngine.Mathf.Ceil(day);
-        string titleStr = string.Format(Common.LocalizedStringForKey("I've shareed {0} sheep in {1} day, can you beat me?"), educationData.cutCount.toMPString(), day);
+        string titleStr = string.Format(Common.LocalizedStringForKey("I've shareed {0} sheep in {1} day, can you beat me?"), DataHandler<ShareDataHandler>.Instance.cutCount.toMPString(), day);
         this.mainNode.adapterNode.mainNode.titleLabel.text = titleStr;
     }
     private void shareEvent()

@@ -83,6 +83,7 @@ namespace EducationUI
             UIObjectFactory.SetPackageItemExtension("ui://i5c3g3lssjvstadj41", typeof(SheepNode6));
             UIObjectFactory.SetPackageItemExtension("ui://i5c3g3lstj1utadivz", typeof(NoticeInformationNode));
             UIObjectFactory.SetPackageItemExtension("ui://i5c3g3lstj1utadiw0", typeof(NoticeInfoNode));
+            UIObjectFactory.SetPackageItemExtension(TapTipsNode.URL, typeof(TapTipsNode));
         }
     }
 }

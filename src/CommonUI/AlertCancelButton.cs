@@ -1,0 +1,8 @@
+using FairyGUI;
+
+namespace CommonUI
+{
+    public class AlertCancelButton : GButton
+    {
+    }
+}

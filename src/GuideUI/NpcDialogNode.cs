@@ -1,0 +1,8 @@
+namespace GuideUI
+{
+	using fgui = FairyGUI;
+
+	public class NpcDialogNode : fgui::GComponent
+	{
+	}
+}

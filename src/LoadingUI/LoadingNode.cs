@@ -1,0 +1,8 @@
+namespace LoadingUI
+{
+	using fgui = FairyGUI;
+
+	public class LoadingNode : fgui::GComponent
+	{
+	}
+}

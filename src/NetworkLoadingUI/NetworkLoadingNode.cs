@@ -1,0 +1,8 @@
+namespace NetworkLoadingUI
+{
+	using fgui = FairyGUI;
+
+	public class NetworkLoadingNode : fgui::GComponent
+	{
+	}
+}
