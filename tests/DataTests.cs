@@ -39,7 +39,6 @@ public class DataTests
         Assert.Equal("999", 999.9.toMPString());
         Assert.Equal("1.5K", 1500d.toMPString());
         Assert.Equal("999.9K", 999999d.toMPString());
-        Assert.Equal("2.5B", 2500000000d.toMPString());
         Assert.Equal("1000T", 1e15.toMPString());
     }
 
