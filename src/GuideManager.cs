@@ -10,7 +10,7 @@ public class GuideManager
     public static GuideManager Instance;
 
     private readonly List<GuideConfig> _waiting = new List<GuideConfig>();
-    private GuideConfig _running;
+    private bool _guideRunning;
 
     public GuideManager()
     {
@@ -39,12 +39,12 @@ public class GuideManager
     public bool StartGuide(GuideTrigger trigger)
     {
         GuideConfig config = _waiting.Find(c => c.trigger == trigger);
-        if (config == null || _running != null)
+        if (config == null || _guideRunning)
         {
             return false;
         }
         _waiting.Remove(config);
-        _running = config;
+        _guideRunning = true;
 
         NPCGuideStep step = config.createStep();
         step.GuideConfig = config;
@@ -54,7 +54,7 @@ public class GuideManager
 
     public void StepEnd()
     {
-        _running = null;
+        _guideRunning = false;
         CheckGuides();
     }
 }
