@@ -17,7 +17,7 @@ public class ShareTests
         string title = window.mainNode.adapterNode.mainNode.titleLabel.text;
         PopupManager.Instance.hide(window);
 
-        Assert.Equal("I've shareed 1.5K sheep in 2 day, can you beat me?", title);
+        Assert.Equal("I've sheared 1.5K sheep in 2 day, can you beat me?", title);
     }
 
     [Fact]
