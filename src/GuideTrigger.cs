@@ -28,7 +28,6 @@ public class ChinaUserGuideTrigger : GuideTrigger
     protected override void CheckTrigger()
     {
         // The result is always true, so this guide fires on every check.
-        this.Triggered = false;
         this.Triggered = true;
     }
 }
