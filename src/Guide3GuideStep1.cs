@@ -32,15 +32,15 @@ public class Guide3GuideStep1 : NPCGuideStep
     {
         base.StepProcess();
 
-        EducationUI.EducationNode topNode = EducationUI.EducationNode.Instance;
+        EducationUI.EducationNode educationNode = EducationUI.EducationNode.Instance;
 
         // Same level-up button highlight as the first guide step: a square 1.5 times the button
         // width, centred on the button.
-        var btn = topNode.topNode.levelUpBtn;
-        var pos = btn.parent.TransformPoint(btn.xy + btn.size * 0.5f, topNode);
+        var btn = educationNode.topNode.levelUpBtn;
+        var pos = btn.parent.TransformPoint(btn.xy + btn.size * 0.5f, educationNode);
         float maxSize = btn.size.x * 1.5f;
-        topNode.guideNode.size = new UnityEngine.Vector2(maxSize, maxSize);
-        topNode.guideNode.xy = pos - topNode.guideNode.size * 0.5f;
-        this.SetGestures(btn, btn, topNode.guideNode);
+        educationNode.guideNode.size = new UnityEngine.Vector2(maxSize, maxSize);
+        educationNode.guideNode.xy = pos - educationNode.guideNode.size * 0.5f;
+        this.SetGestures(btn, btn, educationNode.guideNode);
     }
 }

@@ -34,16 +34,15 @@ public class Guide4GuideStep1 : NPCGuideStep
     {
         base.StepProcess();
 
-        EducationUI.EducationNode topNode = EducationUI.EducationNode.Instance;
+        EducationUI.EducationNode educationNode = EducationUI.EducationNode.Instance;
 
         EducationUI.MenuCellNode node = null;
         // The first fish output cell in the list is the one highlighted; only cells of type
         // MenuCellNode are checked.
-        foreach (FairyGUI.GObject childObj in topNode.cellList.GetChildren())
+        foreach (FairyGUI.GObject childObj in educationNode.cellList.GetChildren())
         {
-            if ((childObj is EducationUI.MenuCellNode))
+            if (childObj is EducationUI.MenuCellNode childNode)
             {
-                EducationUI.MenuCellNode childNode = (EducationUI.MenuCellNode)childObj;
                 if (childNode.type == EducationUI.MenuCellNodeType.FishOutput)
                 {
                     node = childNode;
