@@ -13,15 +13,13 @@ namespace GameInstanceAddTimeUI
 		public static void BindAll()
 		{
 			// register all UI classes
-			fgui::UIObjectFactory.SetPackageItemExtension("ui://0ebeg52nblh30", typeof(GameInstanceAddTimeAdapterNode));
+			fgui::UIObjectFactory.SetPackageItemExtension(GameInstanceAddTimeAdapterNode.URL, typeof(GameInstanceAddTimeAdapterNode));
 			// Registration must happen before any of these items is created, or FairyGUI builds
 			// plain components and the typed casts fail.
 			fgui::UIObjectFactory.SetPackageItemExtension(GameInstanceAddTimeNode.URL, typeof(GameInstanceAddTimeNode));
 			fgui::UIObjectFactory.SetPackageItemExtension(GameInstanceAddTimeDoubleUpButton.URL, typeof(GameInstanceAddTimeDoubleUpButton));
 			fgui::UIObjectFactory.SetPackageItemExtension(GameInstanceAddTimeMainNode.URL, typeof(GameInstanceAddTimeMainNode));
-			// Types bound by literal URL have no URL constant shown here, so the string must match
-			// the package item exactly.
-			fgui::UIObjectFactory.SetPackageItemExtension("ui://0ebeg52nblh3a", typeof(AddTimeNode));
+			fgui::UIObjectFactory.SetPackageItemExtension(AddTimeNode.URL, typeof(AddTimeNode));
 		}
 	}
 }
